@@ -1,0 +1,31 @@
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MeldeLor.Tests
+{
+    public class TrayTests
+    {
+        internal static T Field<T>(Form1 form, string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        [Fact]
+        public void StartShowsTrayIconWithItsSectionsMenu()
+        {
+            using (var form = new Form1())
+            {
+                var icon = Field<NotifyIcon>(form, "notifyIcon1");
+                Assert.True(icon.Visible);
+                Assert.Equal("TelsaZo Quick Links", icon.Text);
+                Assert.NotNull(icon.Icon);
+                Assert.Equal(16, icon.Icon.Width);
+                var sections = icon.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Select(item => item.Text);
+                Assert.Equal(new[] { "Website Sections", "Open Discussion", "Reviews and Recommendations",
+                    "AlsaDex.com Software", "Special User Sections" }, sections);
+            }
+        }
+    }
+}
