@@ -19,9 +19,25 @@ namespace MeldeLor
         }
 
         /// <summary>
-        /// Each handler in this class follows one pattern. It passes a fixed address to
-        /// Process.Start, which on this framework uses the shell by default, so the system's
-        /// registered handler for http opens the page. No handler catches exceptions, so a failure
+        /// On Windows, Process.Start uses the shell by default, so the system's registered handler
+        /// for http opens the page. Mono's shell-execute does not fall back to the desktop's opener
+        /// and throws, so on Unix the address goes to xdg-open instead.
+        /// </summary>
+        private static void OpenPage(string address)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", address);
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(address);
+            }
+        }
+
+        /// <summary>
+        /// Each handler in this class follows one pattern. It passes a fixed address to OpenPage,
+        /// which opens the page in the system's browser. No handler catches exceptions, so a failure
         /// to launch propagates out of the Click event.
         /// </summary>
         private void officialAnnouncementsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -29,54 +45,54 @@ namespace MeldeLor
             // Forum boards are chosen only by the board query value. The link between a menu
             // caption and its board number lives only in these string literals, so moving an item
             // in the designer does not move its target.
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=48.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=48.0");
         }
 
         private void homeToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/index.html");
+            OpenPage("http://www.alsadex.com/index.html");
         }
 
         private void blogToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/blog/");
+            OpenPage("http://www.alsadex.com/blog/");
         }
 
         private void softwareToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/Software/index.html");
+            OpenPage("http://www.alsadex.com/Software/index.html");
         }
 
         private void reviewsAndFeaturesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/Reviews/index.html");
+            OpenPage("http://www.alsadex.com/Reviews/index.html");
         }
 
         private void forumHomeToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This is the forum root with no board parameter, unlike the board entries that share
             // this path.
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php");
+            OpenPage("http://www.alsadex.com/forum/index.php");
         }
 
         private void specialsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/Specials/index.html");
+            OpenPage("http://www.alsadex.com/Specials/index.html");
         }
 
         private void helpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/Help");
+            OpenPage("http://www.alsadex.com/Help");
         }
 
         private void donateToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/Donate/index.html");
+            OpenPage("http://www.alsadex.com/Donate/index.html");
         }
 
         private void livingRoomToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=2.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=2.0");
         }
 
         /// <summary>
@@ -86,57 +102,57 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=6.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=6.0");
         }
 
         private void foundDealsAndDiscountsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=39.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=39.0");
         }
 
         private void companyComplaintsAndComplimentsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=215.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=215.0");
         }
 
         private void announceYourSoftwareServiceProductToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=172.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=172.0");
         }
 
         private void mainForumAreaToolStripMenuItem2_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=42.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=42.0");
         }
 
         private void officialAlsaDexcomReviewsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=5.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=5.0");
         }
 
         private void generalReviewDiscussionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=84.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=84.0");
         }
 
         private void mainForumAreaToolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=63.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=63.0");
         }
 
         private void pastNewslettersToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=69.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=69.0");
         }
 
         private void podcastRadioShowToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=194.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=194.0");
         }
 
         private void adventuresOfBabyCodyToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=283.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=283.0");
         }
 
         /// <summary>
@@ -145,152 +161,152 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=3.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=3.0");
         }
 
         private void browserTraySwitchToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=25.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=25.0");
         }
 
         private void cheatSheeterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=43.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=43.0");
         }
 
         private void clipboardHelpSpellToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=49.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=49.0");
         }
 
         private void contextMenuCommanderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=51.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=51.0");
         }
 
         private void dcUpdaterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=216.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=216.0");
         }
 
         private void desktopCoralToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=28.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=28.0");
         }
 
         private void drWindowsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=67.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=67.0");
         }
 
         private void dragDropRobotToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=11.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=11.0");
         }
 
         private void findAndRunRobotToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=12.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=12.0");
         }
 
         private void flashGamesAnd2XLSimulatorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=15.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=15.0");
         }
 
         private void flipbookPrinterToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=64.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=64.0");
         }
 
         private void theFormLetterMachineToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=40.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=40.0");
         }
 
         private void googleBoomerangToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=14.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=14.0");
         }
 
         private void launchBarCommanderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=73.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=73.0");
         }
 
         private void mircScriptPackToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=46.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=46.0");
         }
 
         private void mircryptionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=13.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=13.0");
         }
 
         private void multiPhotoQuotesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=279.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=279.0");
         }
 
         private void pointMotivatorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=235.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=235.0");
         }
 
         private void popUpWisdomToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=58.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=58.0");
         }
 
         private void processTamerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=16.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=16.0");
         }
 
         private void programmerLibsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=45.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=45.0");
         }
 
         private void screenshotCaptorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=34.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=34.0");
         }
 
         private void tapTapToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=203.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=203.0");
         }
 
         private void tFDocsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=285.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=285.0");
         }
 
         private void unicodeImageMakerToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=59.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=59.0");
         }
 
         private void urlSnooperToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=17.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=17.0");
         }
 
         private void webcamVideoDiaryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=300.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=300.0");
         }
 
         private void webLogRadarToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=202.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=202.0");
         }
 
         private void worldCupPredictorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=192.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=192.0");
         }
 
         /// <summary>
@@ -299,22 +315,22 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=31.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=31.0");
         }
 
         private void postNewRequestsHereToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=71.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=71.0");
         }
 
         private void finishedProgramsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=36.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=36.0");
         }
 
         private void unansweredRejectedRequestsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=37.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=37.0");
         }
 
         private void mainForumAreaToolStripMenuItem5_Click(object sender, EventArgs e)
@@ -388,12 +404,12 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem6_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=75.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=75.0");
         }
 
         private void programmingSchoolToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=77.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=77.0");
         }
 
         /// <summary>
@@ -402,22 +418,22 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem7_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=21.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=21.0");
         }
 
         private void activationLicenseLanguageHelpToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=52.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=52.0");
         }
 
         private void siteForumFeaturesToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=83.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=83.0");
         }
 
         private void toursAndTutorialsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=195.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=195.0");
         }
 
         /// <summary>
@@ -426,22 +442,22 @@ namespace MeldeLor
         /// </summary>
         private void membersOnlyDiscountDiscussionToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=18.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=18.0");
         }
 
         private void mainForumAreaToolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=229.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=229.0");
         }
 
         private void sharewareDiscountCodesHereToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=85.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=85.0");
         }
 
         private void expiredDiscountsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=76.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=76.0");
         }
 
         /// <summary>
@@ -450,37 +466,37 @@ namespace MeldeLor
         /// </summary>
         private void mainForumAreaToolStripMenuItem9_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=210.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=210.0");
         }
 
         private void nANYChallenge2007ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=211.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=211.0");
         }
 
         private void nANY2008ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=234.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=234.0");
         }
 
         private void nANY2009ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=273.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=273.0");
         }
 
         private void nANY2010ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=284.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=284.0");
         }
 
         private void accessibilityGameContestToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=174.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=174.0");
         }
 
         private void borlandCBuilderContestToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=86.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=86.0");
         }
 
         /// <summary>
@@ -489,22 +505,22 @@ namespace MeldeLor
         /// </summary>
         private void theGettingOrganizedExperimentOf2006ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=196.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=196.0");
         }
 
         private void theGettingOrganizedExperimentOf2006ToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=230.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=230.0");
         }
 
         private void dCGamerClubToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=231.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=231.0");
         }
 
         private void firefoxExtensionCodingContestToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=232.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=232.0");
         }
 
         /// <summary>
@@ -513,18 +529,18 @@ namespace MeldeLor
         /// </summary>
         private void nANY2011ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=299.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=299.0");
         }
 
         private void theGettingOrganizedExperimentOf2009ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=281.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=281.0");
         }
 
         private void myPersonalAreaToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // This is the last entry of the special sections menu.
-            System.Diagnostics.Process.Start("http://www.alsadex.com/forum/index.php?board=55.0");
+            OpenPage("http://www.alsadex.com/forum/index.php?board=55.0");
         }
     }
 }
