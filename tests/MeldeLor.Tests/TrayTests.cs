@@ -3,6 +3,10 @@ using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
+// Windows Forms under Mono drives one X display from every thread; forms made on two test
+// threads at once corrupt its state and crash the test host.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace MeldeLor.Tests
 {
     public class TrayTests
