@@ -9,19 +9,25 @@ namespace MeldeLor.Tests
     public class OpenPageTests
     {
         /// <summary>
-        /// Clicks the named menu item of a real Form1 with the repo's xdg-open stand-in first on
-        /// PATH, and returns the address the stand-in was given.
+        /// Puts the repo's xdg-open stand-in first on PATH, once for all tests.
         /// </summary>
-        private static string ClickAndReadOpenedAddress(string itemField)
+        static OpenPageTests()
         {
             string stubs = AppDomain.CurrentDomain.BaseDirectory;
             while (!File.Exists(Path.Combine(stubs, "stubs", "xdg-open")))
             {
                 stubs = Path.GetDirectoryName(stubs.TrimEnd(Path.DirectorySeparatorChar));
             }
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>
+        /// Clicks the named menu item of a real Form1 and returns the address the stand-in was given.
+        /// </summary>
+        private static string ClickAndReadOpenedAddress(string itemField)
+        {
             string log = Path.GetTempFileName();
             File.Delete(log);
-            Environment.SetEnvironmentVariable("PATH", Path.Combine(stubs, "stubs") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
             using (var form = new Form1())
             {
