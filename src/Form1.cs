@@ -21,10 +21,15 @@ namespace MeldeLor
         /// <summary>
         /// On Windows, Process.Start uses the shell by default, so the system's registered handler
         /// for http opens the page. Mono's shell-execute does not fall back to the desktop's opener
-        /// and throws, so on Unix the address goes to xdg-open instead.
+        /// and throws, so on Unix the address goes to xdg-open instead. The Other Programs items have
+        /// no address yet; an empty address opens nothing, since starting it only throws.
         /// </summary>
         private static void OpenPage(string address)
         {
+            if (address.Length == 0)
+            {
+                return;
+            }
             if (Environment.OSVersion.Platform == PlatformID.Unix)
             {
                 System.Diagnostics.Process.Start("xdg-open", address);
@@ -335,67 +340,67 @@ namespace MeldeLor
 
         private void mainForumAreaToolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void argusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void circleDockToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void fSekritToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void tobinsSoftwareToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void renwicksAhkToolsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void quillsToolsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void mobysaurusToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void sMFForumModsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void fernbysSoftwareToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void halvardsSoftwareToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void briskEmpireToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         private void systemPathCommanderToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("");
+            OpenPage("");
         }
 
         /// <summary>

@@ -55,5 +55,14 @@ namespace MeldeLor.Tests
         {
             Assert.Equal("http://www.alsadex.com/forum/index.php?board=48.0", ClickAndReadOpenedAddress("officialAnnouncementsToolStripMenuItem"));
         }
+
+        [Fact]
+        public void ItemWithoutAddressOpensNothing()
+        {
+            using (var form = new Form1())
+            {
+                Assert.Null(Record.Exception(() => TrayTests.Field<ToolStripMenuItem>(form, "argusToolStripMenuItem").PerformClick()));
+            }
+        }
     }
 }
