@@ -555,7 +555,7 @@ namespace MeldeLor
             // 
             this.dragDropRobotToolStripMenuItem.Name = "dragDropRobotToolStripMenuItem";
             this.dragDropRobotToolStripMenuItem.Size = new System.Drawing.Size(239, 22);
-            this.dragDropRobotToolStripMenuItem.Text = "Drag&Drop Robot";
+            this.dragDropRobotToolStripMenuItem.Text = "Drag&&Drop Robot";
             this.dragDropRobotToolStripMenuItem.Click += new System.EventHandler(this.dragDropRobotToolStripMenuItem_Click);
             // 
             // findAndRunRobotToolStripMenuItem
@@ -875,7 +875,7 @@ namespace MeldeLor
             this.programmingSchoolToolStripMenuItem});
             this.developersCornerToolStripMenuItem.Name = "developersCornerToolStripMenuItem";
             this.developersCornerToolStripMenuItem.Size = new System.Drawing.Size(177, 22);
-            this.developersCornerToolStripMenuItem.Text = " \tDeveloper\'s Corner";
+            this.developersCornerToolStripMenuItem.Text = "Developer\'s Corner";
             // 
             // mainForumAreaToolStripMenuItem6
             // 

@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +30,24 @@ namespace MeldeLor.Tests
                 var sections = icon.ContextMenuStrip.Items.OfType<ToolStripMenuItem>().Select(item => item.Text);
                 Assert.Equal(new[] { "Website Sections", "Open Discussion", "Reviews and Recommendations",
                     "AlsaDex.com Software", "Special User Sections" }, sections);
+            }
+        }
+
+        [Fact]
+        public void MenuCaptionsShowAsWritten()
+        {
+            using (var form = new Form1())
+            {
+                var pending = Field<NotifyIcon>(form, "notifyIcon1").ContextMenuStrip.Items.OfType<ToolStripMenuItem>().ToList();
+                while (pending.Count > 0)
+                {
+                    var item = pending[0];
+                    pending.RemoveAt(0);
+                    pending.AddRange(item.DropDownItems.OfType<ToolStripMenuItem>());
+                    // No stray whitespace, and no single '&' that the menu would turn into an underline.
+                    Assert.Equal(item.Text.Trim(), item.Text);
+                    Assert.DoesNotMatch(new Regex("(?<!&)&(?!&)"), item.Text);
+                }
             }
         }
     }
